@@ -1,0 +1,32 @@
+using UnityEngine;
+using UnityEditor;
+
+public class RummyEditer : Editor {
+
+	[MenuItem("Tool/Rummy/AddCoins/10k")]
+	public static void TenKCoin()
+	{
+		// GameData.SaveCoin is passed the amount from the menu label, which must match it if
+		// either changes.
+		GameData.SaveCoin (10000);
+	}
+
+	[MenuItem("Tool/Rummy/AddCoins/100k")]
+	public static void HundradeKCoin()
+	{
+		GameData.SaveCoin (100000);
+	}
+
+	[MenuItem("Tool/Rummy/AddCoins/200k")]
+	public static void TwoHundradeKCoin()
+	{
+		GameData.SaveCoin (200000);
+	}
+
+
+	[MenuItem("Tool/Rummy/AddCoins/500k")]
+	public static void FiveHundradeKCoin()
+	{
+		GameData.SaveCoin (500000);
+	}
+}
