@@ -23,9 +23,9 @@ public class Tests
 	{
 		int before = PlayerPrefs.GetInt("Coin");
 		RummyEditer.TenKCoin();
-		RummyEditer.HundradeKCoin();
-		RummyEditer.TwoHundradeKCoin();
-		RummyEditer.FiveHundradeKCoin();
+		RummyEditer.HundredKCoin();
+		RummyEditer.TwoHundredKCoin();
+		RummyEditer.FiveHundredKCoin();
 		Assert.Equal(before + 810000, PlayerPrefs.GetInt("Coin"));
 	}
 

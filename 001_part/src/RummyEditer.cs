@@ -12,20 +12,20 @@ public class RummyEditer : Editor {
 	}
 
 	[MenuItem("Tool/Rummy/AddCoins/100k")]
-	public static void HundradeKCoin()
+	public static void HundredKCoin()
 	{
 		GameData.SaveCoin (100000);
 	}
 
 	[MenuItem("Tool/Rummy/AddCoins/200k")]
-	public static void TwoHundradeKCoin()
+	public static void TwoHundredKCoin()
 	{
 		GameData.SaveCoin (200000);
 	}
 
 
 	[MenuItem("Tool/Rummy/AddCoins/500k")]
-	public static void FiveHundradeKCoin()
+	public static void FiveHundredKCoin()
 	{
 		GameData.SaveCoin (500000);
 	}
