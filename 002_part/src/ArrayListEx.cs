@@ -17,7 +17,7 @@ public class ArrayListEx : MonoBehaviour
         // Uses ArrayList.Count and object's ToString, so no cast to Card is needed here.
         for (int i = 0; i < arr.Count; i++)
         {
-            string j = arr[i].ToString();
+            string text = arr[i].ToString();
         }
     }
 };
